@@ -57,7 +57,7 @@ namespace CN.Jpush.Android.Api {
         }
 
         [Register(".ctor", "()V", "")]
-        public NotificationMessage() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe NotificationMessage() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A Java-side construction or a subclass may already have bound a handle before this
             // body runs. In that case a second Java instance must not be created.

@@ -72,7 +72,7 @@ namespace CN.Jpush.Android.Local {
         /// Parameterless Java constructor; subclasses built from .NET go through this path.
         /// </summary>
         [Register(".ctor", "()V", "")]
-        public ProxyActivityAction() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
+        public unsafe ProxyActivityAction() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
             const string signature = "()V";
             if (Handle != IntPtr.Zero)
                 return;

@@ -77,7 +77,7 @@ namespace CN.Jpush.Android.Ups
         }
 
         [global::Android.Runtime.RegisterAttribute(".ctor", "()V", "")]
-        public UPSPushHelper() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe UPSPushHelper() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A derived type may already have been given a handle by the base constructor chain;
             // creating another Java instance then would leak it.
@@ -98,7 +98,7 @@ namespace CN.Jpush.Android.Ups
         /// Each read calls into Java, so two reads return separate request IDs rather than the same
         /// value.
         /// </summary>
-        public static int NextRid
+        public static unsafe int NextRid
         {
             [global::Android.Runtime.Register("getNextRid", "()I", "")]
             get
