@@ -47,7 +47,6 @@ namespace Android.Runtime {
 
 		public JValue (IJavaObject? value) => bits = (long) (value?.Handle ?? IntPtr.Zero);
 		public JValue (IntPtr value) => bits = (long) value;
-		public JValue (bool value) => bits = value ? 1 : 0;
 		public JValue (sbyte value) => bits = value;
 		public JValue (int value) => bits = value;
 		public JValue (long value) => bits = value;
@@ -100,7 +99,6 @@ namespace Android.Runtime {
 		public static bool CallBooleanMethod (IntPtr obj, IntPtr method, params JValue[] args) => (bool) Call (obj, method, args)!;
 		public static short CallShortMethod (IntPtr obj, IntPtr method, params JValue[] args) => (short) Call (obj, method, args)!;
 		public static int CallIntMethod (IntPtr obj, IntPtr method, params JValue[] args) => (int) Call (obj, method, args)!;
-		public static long CallLongMethod (IntPtr obj, IntPtr method, params JValue[] args) => (long) Call (obj, method, args)!;
 		public static IntPtr CallObjectMethod (IntPtr obj, IntPtr method, params JValue[] args) => Jvm.Local ((JObject?) Call (obj, method, args));
 
 		public static unsafe void CallStaticVoidMethod (IntPtr kls, IntPtr method, JValue* args) => CallStatic (method, (long*) args);
@@ -196,7 +194,7 @@ namespace Android.Runtime {
 			return map;
 		}
 
-		public static IntPtr ToLocalJniHandle (IDictionary? dictionary) => JavaConvert.NewMap (dictionary?.Cast<DictionaryEntry> ().Select (e => new KeyValuePair<object, object?> (e.Key, e.Value)));
+		public static IntPtr ToLocalJniHandle (IDictionary? dictionary) => JavaConvert.NewMap (dictionary?.Keys.Cast<object> ().Select (k => new KeyValuePair<object, object?> (k, dictionary [k])));
 	}
 
 	public static class JavaDictionary<K, V> where K : notnull {

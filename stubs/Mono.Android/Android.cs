@@ -48,8 +48,6 @@ namespace Android.Content {
 		IDictionary<string, object?> All { get; }
 		string? GetString (string key, string? defValue);
 		int GetInt (string key, int defValue);
-		long GetLong (string key, long defValue);
-		bool GetBoolean (string key, bool defValue);
 	}
 
 	sealed class ISharedPreferencesInvoker : Java.Lang.Object, ISharedPreferences {
@@ -62,8 +60,6 @@ namespace Android.Content {
 		public IDictionary<string, object?> All => Map.ToDictionary (e => e.Key, e => e.Value.Native);
 		public string? GetString (string key, string? defValue) => Map.TryGetValue (key, out var v) ? Jvm.S (v) : defValue;
 		public int GetInt (string key, int defValue) => Map.TryGetValue (key, out var v) ? (int) v.Native! : defValue;
-		public long GetLong (string key, long defValue) => Map.TryGetValue (key, out var v) ? (long) v.Native! : defValue;
-		public bool GetBoolean (string key, bool defValue) => Map.TryGetValue (key, out var v) ? (bool) v.Native! : defValue;
 	}
 }
 
@@ -94,8 +90,6 @@ namespace Android.OS {
 		}
 
 		public void PutString (string key, string? value) => Jvm.Bag (Jvm.Deref (Handle)) [key] = Jvm.Str (value);
-
-		public string? GetString (string key) => Jvm.S (Jvm.Bag (Jvm.Deref (Handle)).GetValueOrDefault (key));
 	}
 
 	[Register ("android/os/IInterface", "", "")]
@@ -203,7 +197,5 @@ namespace Org.Json {
 			((List<JObject?>) Jvm.Deref (Handle)!.Native!).Add (Jvm.Str (value));
 			return this;
 		}
-
-		public int Length () => ((List<JObject?>) Jvm.Deref (Handle)!.Native!).Count;
 	}
 }

@@ -1,6 +1,5 @@
 // Stand-in for the Java side of java.*, android.* and org.json classes that the binding and the host reach, plain.
 using System.Runtime.CompilerServices;
-using System.Text.Json.Nodes;
 using StandIn;
 
 namespace Android.Runtime {
@@ -45,8 +44,7 @@ namespace Android.Runtime {
 			Def ("android/view/KeyEvent").Init ("(II)V", (o, a) => Fill (o, a, "action", "code"));
 			Def ("android/webkit/WebView").Init ("(Landroid/content/Context;)V", (o, a) => o ["context"] = Npe (a [0]));
 			Def ("android/graphics/Bitmap");
-			Def ("org/json/JSONArray").Init ("()V", (o, a) => o.Native = new List<JObject?> ())
-				.Method (ToStringKey, (o, a) => Str (new JsonArray (((List<JObject?>) o.Native!).Select (e => (JsonNode?) S (e)).ToArray ()).ToJsonString ()));
+			Def ("org/json/JSONArray").Init ("()V", (o, a) => o.Native = new List<JObject?> ());
 		}
 
 		// The app's SharedPreferences, one store per name.
