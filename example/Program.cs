@@ -47,7 +47,7 @@ var response = new OrderResponse (3, 41, 42, Java.Nio.ByteBuffer.Wrap (new byte 
 Console.WriteLine ($"response {response.Cmd} rid {response.Rid} request {response.RquestId}, parsed {response.Parsed}");
 
 Console.WriteLine ("== Data collection");
-var control = new JPushCollectControl.Builder ().Imei (false).Gps (false)!.Build ()!;
+var control = new JPushCollectControl.Builder ().Imei (false)!.Gps (false)!.Build ()!;
 Console.WriteLine ($"enabled {string.Join (",", control.EnableDatas!.Select (c => c.IntValue ()))}; disabled {string.Join (",", control.DisableDatas!.Select (c => c.IntValue ()))}");
 
 Console.WriteLine ("== Web page bridge and system alert");

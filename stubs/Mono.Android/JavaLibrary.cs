@@ -9,7 +9,7 @@ namespace Android.Runtime {
 		const string VersionName = "4.6.1";
 		const string CacheFile = "cn.jpush.cache";
 		const string KeySig = "()Lcn/jpush/android/cache/Key;";
-		const string S_ = "Ljava/lang/String;";
+		const string Text = "Ljava/lang/String;";
 
 		static readonly Dictionary<long, JObject?> upsMappings = new ();
 		static int upsNextRid;
@@ -22,9 +22,9 @@ namespace Android.Runtime {
 
 			var logger = Def ("cn/jpush/android/helper/Logger").Init ();
 			foreach (var name in new [] { "d", "dd", "e", "ee", "i", "ii", "kd", "ke", "ki", "kv", "kw", "v", "vv", "w", "ww" })
-				logger.Static ($"{name}.({S_}{S_})V", a => Log (name, a [0], a [1], null));
+				logger.Static ($"{name}.({Text}{Text})V", a => Log (name, a [0], a [1], null));
 			foreach (var name in new [] { "e", "ee", "ke", "kw", "ww" })
-				logger.Static ($"{name}.({S_}{S_}Ljava/lang/Throwable;)V", a => Log (name, a [0], a [1], (JObject?) a [2]));
+				logger.Static ($"{name}.({Text}{Text}Ljava/lang/Throwable;)V", a => Log (name, a [0], a [1], (JObject?) a [2]));
 
 			DefineCache ();
 
@@ -33,9 +33,9 @@ namespace Android.Runtime {
 				.Init ("(IILjava/lang/String;)V", (o, a) => Fill (o, a, "cmd", "errorCode", "msg"))
 				.Init ("(IILjava/lang/String;Landroid/os/Bundle;)V", (o, a) => Fill (o, a, "cmd", "errorCode", "msg", "extra"));
 			Def ("cn/jpush/android/api/CustomMessage").Init ().Fields ("platform.B")
-				.Fields (Typed (S_, "appId", "contentType", "extra", "message", "messageId", "senderId", "title"));
+				.Fields (Typed (Text, "appId", "contentType", "extra", "message", "messageId", "senderId", "title"));
 			Def ("cn/jpush/android/api/NotificationMessage").Init ()
-				.Fields (Typed (S_, "_webPagePath", "appId", "appkey", "deeplink", "developerArg0", "displayForeground", "failedLink", "inAppClickAction",
+				.Fields (Typed (Text, "_webPagePath", "appId", "appkey", "deeplink", "developerArg0", "displayForeground", "failedLink", "inAppClickAction",
 					"inAppExtras", "inAppMsgContentBody", "inAppMsgTitle", "inAppShowTarget", "msgId", "notificationBigPicPath", "notificationBigText",
 					"notificationCategory", "notificationChannelId", "notificationContent", "notificationExtras", "notificationInbox", "notificationLargeIcon",
 					"notificationNormalSmallIcon", "notificationSmallIcon", "notificationTitle", "sspWmOriginId", "sspWxAppId", "targetPkgName"))
@@ -96,13 +96,13 @@ namespace Android.Runtime {
 				.Method ("set.(Ljava/lang/Object;)Lcn/jpush/android/cache/Key;", (o, a) => { o ["value"] = a [0]; return o; });
 			// Defaults by what a key holds: a count or version an int, a time a long, a flag false;
 			// a path, sign or id, and the notification records (NotiCancel, NotiSchedule, NotiShow), none.
-			foreach (var (name, none) in new (string, object?) [] {
+			foreach (var (name, fallback) in new (string, object?) [] {
 				("AllowRunningProcess", false), ("BadgeCurNum", 0), ("BlackPagesInternalTime", 0L), ("BlackPagesLastReqTime", 0L),
 				("FCM_ClearFlag", false), ("IgnoreLocalAllowRPConfig", false), ("IsNotificationEnabledLastTime", false), ("LastAniConfigPath", null),
 				("LastAniConfigReqTime", 0L), ("LastReportApiStatisticTime", 0L), ("LocalAniConfigSign", null), ("LocalAniConfigVersion", 0),
 				("NotiCancel", null), ("NotiSchedule", null), ("NotiShow", null), ("PushStatusSyncTime", 0L), ("PushVerCode", 0),
 				("SvrAniConfigSign", null), ("ThirdPush_ClearFlag", false), ("UPSRegister", false), ("isEnableUA", false) })
-				key.Static (name + "." + KeySig, a => NewKey (name, none));
+				key.Static (name + "." + KeySig, a => NewKey (name, fallback));
 			key.Static ("ThirdPush_RegID.(B)Lcn/jpush/android/cache/Key;", a => NewKey ("ThirdPush_RegID" + a [0], null));
 			key.Static ("ThirdPush_RegUpload.(B)Lcn/jpush/android/cache/Key;", a => NewKey ("ThirdPush_RegUpload" + a [0], false));
 
@@ -116,12 +116,12 @@ namespace Android.Runtime {
 				.Static ("reload.(Landroid/content/Context;Ljava/lang/String;)Landroid/content/SharedPreferences;", a => Preferences (a [0], S (a [1])));
 		}
 
-		static JObject NewKey (string name, object? none)
+		static JObject NewKey (string name, object? fallback)
 		{
 			var key = new JObject (FindClass ("cn/jpush/android/cache/Key"));
 			key ["name"] = name;
 			key ["file"] = CacheFile;
-			key ["default"] = none == null ? null : Box (none);
+			key ["default"] = fallback == null ? null : Box (fallback);
 			return key;
 		}
 
@@ -174,15 +174,15 @@ namespace Android.Runtime {
 				("startActivityByIntent", 2, "activity started by intent action"), ("startActivityByName", 2, "activity started by name"),
 				("startActivityByNameWithSystemAlert", 2, "activity started by name over the system alert"),
 				("startPushActivity", 1, "push activity started"), ("triggerNativeAction", 1, "native action triggered") })
-				bridge.Static ($"{name}.(Landroid/webkit/WebView;{string.Concat (Enumerable.Repeat (S_, strings))})V", a => Page (a [0], what, a [1..]));
-			bridge.Static ($"startMainActivity.(Landroid/webkit/WebView;{S_})V", a => Page (a [0], $"main activity of {Device.PackageName} started", a [1..]))
-				.Static ($"getDevInfo.(Landroid/webkit/WebView;){S_}", a => {
+				bridge.Static ($"{name}.(Landroid/webkit/WebView;{string.Concat (Enumerable.Repeat (Text, strings))})V", a => Page (a [0], what, a [1..]));
+			bridge.Static ($"startMainActivity.(Landroid/webkit/WebView;{Text})V", a => Page (a [0], $"main activity of {Device.PackageName} started", a [1..]))
+				.Static ($"getDevInfo.(Landroid/webkit/WebView;){Text}", a => {
 					Npe (a [0]);
 					return Str (new JsonObject { ["package"] = Device.PackageName, ["model"] = Device.Model, ["version"] = Device.SystemVersion }.ToJsonString ());
 				})
-				.Static ($"getNotificationInfo.(Landroid/webkit/WebView;){S_}", a => PageJson (a [0], ("id", "msgId"), ("title", "notificationTitle"), ("content", "notificationContent")))
-				.Static ($"getTplData.(Landroid/webkit/WebView;){S_}", a => PageJson (a [0], ("id", "msgId"), ("title", "inAppMsgTitle"), ("body", "inAppMsgContentBody")))
-				.Static ($"getTplExtraData.(Landroid/webkit/WebView;){S_}", a => PageJson (a [0], ("id", "msgId"), ("extras", "inAppExtras")));
+				.Static ($"getNotificationInfo.(Landroid/webkit/WebView;){Text}", a => PageJson (a [0], ("id", "msgId"), ("title", "notificationTitle"), ("content", "notificationContent")))
+				.Static ($"getTplData.(Landroid/webkit/WebView;){Text}", a => PageJson (a [0], ("id", "msgId"), ("title", "inAppMsgTitle"), ("body", "inAppMsgContentBody")))
+				.Static ($"getTplExtraData.(Landroid/webkit/WebView;){Text}", a => PageJson (a [0], ("id", "msgId"), ("extras", "inAppExtras")));
 
 			Def ("cn/jpush/android/api/SystemAlertHelper").Init ()
 				.Static ("getWindowWidth.()I", a => Device.DisplayWidth)
@@ -191,7 +191,7 @@ namespace Android.Runtime {
 				.Static ("close.()V", a => Device.See ("system alert closed"))
 				.Static ("getImageFromAssetsFile.(Landroid/content/Context;Ljava/lang/String;)Landroid/graphics/Bitmap;",
 					a => { Npe (a [0]); return Device.Assets.TryGetValue (S (a [1]) ?? "", out var file) ? DecodeBitmap (file) : null; })
-				.Static ($"startActivityByName.(Landroid/webkit/WebView;{S_}{S_})V", a => Page (a [0], "activity started by name", a [1..]));
+				.Static ($"startActivityByName.(Landroid/webkit/WebView;{Text}{Text})V", a => Page (a [0], "activity started by name", a [1..]));
 		}
 
 		static object? Page (object? webView, string what, object?[] args)
