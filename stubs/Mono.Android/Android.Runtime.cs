@@ -105,7 +105,11 @@ namespace Android.Runtime {
 		public static unsafe IntPtr CallStaticObjectMethod (IntPtr kls, IntPtr method) => CallStaticObjectMethod (kls, method, null);
 		public static unsafe IntPtr CallStaticObjectMethod (IntPtr kls, IntPtr method, JValue* args) => Jvm.Local ((JObject?) CallStatic (method, (long*) args));
 
-		static object?[] Convert (string key, JValue[] args) => Jvm.Params (key).Select ((p, i) => Jvm.FromJni (p, args [i].bits)).ToArray ();
+		static unsafe object?[] Convert (string key, JValue[] args)
+		{
+			fixed (JValue* bits = args)
+				return Jvm.Args (key, (long*) bits);
+		}
 
 		// A call through a method ID dispatches virtually, as JNI's Call<Type>Method does.
 		static object? Call (IntPtr obj, IntPtr method, JValue[] args) => Jvm.Call (() => {

@@ -403,18 +403,16 @@ namespace Android.Runtime {
 				var b = t.BaseType!;
 				while (Binding (b) == null)
 					b = b.BaseType!;
-				var ifaces = t.GetInterfaces ().Where (i => i.GetCustomAttribute<RegisterAttribute> () != null).ToList ();
-				g = Def ("crc64/" + t.FullName!.Replace ('.', '_').Replace ('+', '_'), Binding (b)!.Name, ifaces.Select (i => i.GetCustomAttribute<RegisterAttribute> ()!.Name).ToArray ());
+				var ifaces = t.GetInterfaces ().Select (i => (Type: i, Java: i.GetCustomAttribute<RegisterAttribute> ())).Where (i => i.Java != null).ToList ();
+				g = Def ("crc64/" + t.FullName!.Replace ('.', '_').Replace ('+', '_'), Binding (b)!.Name, ifaces.Select (i => i.Java!.Name).ToArray ());
 				for (var k = t; k != b; k = k.BaseType!)
 					foreach (var m in k.GetMethods (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
 						if (m.IsVirtual && Connector (m) is var (reg, declaring))
 							g.Methods.TryAdd ($"{reg.Name}.{reg.Signature}", Native (reg, declaring));
-				foreach (var i in ifaces) {
-					var map = t.GetInterfaceMap (i);
-					foreach (var im in map.InterfaceMethods)
+				foreach (var (i, _) in ifaces)
+					foreach (var im in t.GetInterfaceMap (i).InterfaceMethods)
 						if (im.GetCustomAttribute<RegisterAttribute> () is { Connector.Length: > 0 } reg)
 							g.Methods.TryAdd ($"{reg.Name}.{reg.Signature}", Native (reg, i));
-				}
 				generated [t] = g;
 				return g;
 			}
@@ -437,6 +435,7 @@ namespace Android.Runtime {
 			var handler = type.GetMethod (connector [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)!;
 			var key = $"{r.Name}.{r.Signature}";
 			var ps = Params (key);
+			bool returnsRef = IsRef (Return (key));
 			Delegate? d = null;
 			return (self, args) => {
 				d ??= (Delegate) handler.Invoke (null, null)!;
@@ -448,7 +447,7 @@ namespace Android.Runtime {
 					for (int i = 0; i < args.Length; i++)
 						a [i + 2] = IsRef (ps [i]) ? Local ((JObject?) args [i]) : args [i];
 					var result = d.DynamicInvoke (a);
-					return IsRef (Return (key)) ? Deref ((IntPtr) result!) : result;
+					return returnsRef ? Deref ((IntPtr) result!) : result;
 				} catch (TargetInvocationException e) {
 					ExceptionDispatchInfo.Throw (e.InnerException!);
 					throw;
