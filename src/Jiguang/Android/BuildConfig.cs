@@ -8,7 +8,7 @@ namespace CN.Jiguang.Android
 		public const string ApplicationId = (string) "cn.jiguang.android";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='cn.jiguang.android']/class[@name='BuildConfig']/field[@name='BUILD_ID']"
-		[global::Android.Runtime.Register ("Build_ID")]
+		[global::Android.Runtime.Register ("BUILD_ID")]
 		public const int BuildID = (int) 379;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='cn.jiguang.android']/class[@name='BuildConfig']/field[@name='BUILD_TYPE']"
