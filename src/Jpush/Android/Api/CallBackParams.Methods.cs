@@ -27,16 +27,16 @@ namespace CN.Jpush.Android.Api
 			try {
 				const string __id = "(ILjava/lang/String;JII)V";
 
-				var __dummy = stackalloc JniArgumentValue [5];
-				__dummy [0] = new JniArgumentValue (p0);
-				__dummy [1] = new JniArgumentValue (__p1);
-				__dummy [2] = new JniArgumentValue (p2);
-				__dummy [3] = new JniArgumentValue (p3);
-				__dummy [4] = new JniArgumentValue (p4);
+				var __args = stackalloc JniArgumentValue [5];
+				__args [0] = new JniArgumentValue (p0);
+				__args [1] = new JniArgumentValue (__p1);
+				__args [2] = new JniArgumentValue (p2);
+				__args [3] = new JniArgumentValue (p3);
+				__args [4] = new JniArgumentValue (p4);
 
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __dummy);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance (__id, this, __dummy);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (__p1);
 			}
@@ -55,16 +55,16 @@ namespace CN.Jpush.Android.Api
 			try {
 				const string __id = "(ILjava/util/Map;JII)V";
 
-				var __dummy = stackalloc JniArgumentValue [5];
-				__dummy [0] = new JniArgumentValue (p0);
-				__dummy [1] = new JniArgumentValue (__p1);
-				__dummy [2] = new JniArgumentValue (p2);
-				__dummy [3] = new JniArgumentValue (p3);
-				__dummy [4] = new JniArgumentValue (p4);
+				var __args = stackalloc JniArgumentValue [5];
+				__args [0] = new JniArgumentValue (p0);
+				__args [1] = new JniArgumentValue (__p1);
+				__args [2] = new JniArgumentValue (p2);
+				__args [3] = new JniArgumentValue (p3);
+				__args [4] = new JniArgumentValue (p4);
 
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __dummy);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance (__id, this, __dummy);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (__p1);
 				GC.KeepAlive (p1);
@@ -84,16 +84,16 @@ namespace CN.Jpush.Android.Api
 			try {
 				const string __id = "(ILjava/util/Set;JII)V";
 
-				var __dummy = stackalloc JniArgumentValue [5];
-				__dummy [0] = new JniArgumentValue (p0);
-				__dummy [1] = new JniArgumentValue (__p1);
-				__dummy [2] = new JniArgumentValue (p2);
-				__dummy [3] = new JniArgumentValue (p3);
-				__dummy [4] = new JniArgumentValue (p4);
+				var __args = stackalloc JniArgumentValue [5];
+				__args [0] = new JniArgumentValue (p0);
+				__args [1] = new JniArgumentValue (__p1);
+				__args [2] = new JniArgumentValue (p2);
+				__args [3] = new JniArgumentValue (p3);
+				__args [4] = new JniArgumentValue (p4);
 
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __dummy);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance (__id, this, __dummy);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (__p1);
 				GC.KeepAlive (p1);
@@ -109,15 +109,15 @@ namespace CN.Jpush.Android.Api
 
 			const string __id = "(IJII)V";
 
-			var __dummy = stackalloc JniArgumentValue [4];
-			__dummy [0] = new JniArgumentValue (p0);
-			__dummy [1] = new JniArgumentValue (p1);
-			__dummy [2] = new JniArgumentValue (p2);
-			__dummy [3] = new JniArgumentValue (p3);
+			var __args = stackalloc JniArgumentValue [4];
+			__args [0] = new JniArgumentValue (p0);
+			__args [1] = new JniArgumentValue (p1);
+			__args [2] = new JniArgumentValue (p2);
+			__args [3] = new JniArgumentValue (p3);
 
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __dummy);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance (__id, this, __dummy);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 		}
 
 		[Register (".ctor", "(Ljava/lang/String;Ljava/util/Set;Lcn/jpush/android/api/TagAliasCallback;JII)V", "")]
@@ -132,20 +132,20 @@ namespace CN.Jpush.Android.Api
 			try {
 				const string __id = "(Ljava/lang/String;Ljava/util/Set;Lcn/jpush/android/api/TagAliasCallback;JII)V";
 
-				var __dummy = stackalloc JniArgumentValue [6];
-				__dummy [0] = new JniArgumentValue (__p0);
-				__dummy [1] = new JniArgumentValue (__p1);
+				var __args = stackalloc JniArgumentValue [6];
+				__args [0] = new JniArgumentValue (__p0);
+				__args [1] = new JniArgumentValue (__p1);
 				// The callback is passed as its Java.Lang.Object peer, and null becomes a Java
 				// null. An implementation not derived from Java.Lang.Object makes this cast throw
 				// InvalidCastException.
-				__dummy [2] = new JniArgumentValue (((global::Java.Lang.Object) (object) p2) == null ? IntPtr.Zero : ((global::Java.Lang.Object) (object) p2).Handle);
-				__dummy [3] = new JniArgumentValue (p3);
-				__dummy [4] = new JniArgumentValue (p4);
-				__dummy [5] = new JniArgumentValue (p5);
+				__args [2] = new JniArgumentValue (((global::Java.Lang.Object) (object) p2) == null ? IntPtr.Zero : ((global::Java.Lang.Object) (object) p2).Handle);
+				__args [3] = new JniArgumentValue (p3);
+				__args [4] = new JniArgumentValue (p4);
+				__args [5] = new JniArgumentValue (p5);
 
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __dummy);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance (__id, this, __dummy);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (__p0);
 				JNIEnv.DeleteLocalRef (__p1);
@@ -193,9 +193,9 @@ namespace CN.Jpush.Android.Api
 		{
 			const string __id = "isTimeOut.(J)Z";
 
-			var __dummy = stackalloc JniArgumentValue [1];
-			__dummy [0] = new JniArgumentValue (p0);
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __dummy);
+			var __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (p0);
+			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			return __rm;
 		}
 	}
