@@ -183,13 +183,12 @@ namespace CN.Jpush.Android.Api {
 				return;
 
 			try {
-				JniObjectReference o;
 				// Passing GetType() lets a managed subclass be created through its own Java
 				// callable wrapper instead of the base Java class.
-				o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// The handle must be set before FinishCreateInstance, because that call runs the
 				// Java constructor on this peer.
-				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}

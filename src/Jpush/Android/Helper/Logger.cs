@@ -69,15 +69,14 @@ namespace CN.Jpush.Android.Helper
 				return;
 
 			const string __id = "()V";
-			var jniArgs = stackalloc global::Java.Interop.JniArgumentValue[0];
 			// Creation is split into start and finish so that, when the runtime type is a managed
 			// subclass, the matching Java peer is constructed instead of the base Java class.
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), jniArgs);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
 			// The handle must be set between the two creation steps, because the finish step binds
 			// this managed object to that handle; TransferLocalRef lets the runtime take over and
 			// release the local reference.
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance (__id, this, jniArgs);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cn.jpush.android.helper']/class[@name='Logger']/method[@name='d' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"

@@ -53,7 +53,7 @@ namespace CN.Jpush.Android.Webview.Bridge {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='cn.jpush.android.webview.bridge']/class[@name='HostJsScope']/constructor[@name='HostJsScope' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public unsafe HostJsScope () : base (((global::System.IntPtr) 0), JniHandleOwnership.DoNotTransfer)
+		public unsafe HostJsScope () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass or activation path may already have attached a Java object; creating
 			// another here would leak it and replace the peer.
