@@ -323,8 +323,6 @@ namespace CN.Jpush.Android.Cache {
 				id_ThirdPush_ClearFlag = JNIEnv.GetStaticMethodID (class_ref, "ThirdPush_ClearFlag", "()Lcn/jpush/android/cache/Key;");
 			try {
 
-				// The Java-side signature "(B)" takes a signed byte. A managed sbyte maps to it
-				// directly, so values range from -128 to 127.
 				return global::Java.Lang.Object.GetObject<global::CN.Jpush.Android.Cache.Key> (JNIEnv.CallStaticObjectMethod  (class_ref, id_ThirdPush_ClearFlag), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
